@@ -13,6 +13,7 @@ ball.AddComponent<Carpisma>();
 GameObject other = new() { tag = args[2] };
 
 Input.mousePosition = new Vector3(float.Parse(args[0]), 0);
+ball.SendMessage("Start");
 paddle.SendMessage("Update");
 ball.SendMessage("Update");
 body.velocity = new Vector2(1, -5);

@@ -2,11 +2,11 @@ using UnityEngine;
 
 public class Carpisma : MonoBehaviour
 {
-    MoveBall carp = new MoveBall();
+    MoveBall carp;
     // Start is called before the first frame update
     void Start()
     {
-
+        carp = gameObject.GetComponent<MoveBall>();
     }
 
     // Update is called once per frame
