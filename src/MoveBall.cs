@@ -34,14 +34,14 @@ public class MoveBall : MonoBehaviour
         {
             Rigidbody2D rb = gameObject.GetComponent<Rigidbody2D>();
             // First contact point in world space, compared with the paddle's centre below.
-            Vector3 dir = col.contacts[0].point;
+            Vector3 point = col.contacts[0].point;
             Vector3 p = new Vector3(col.gameObject.transform.position.x, col.gameObject.transform.position.y);
             // Zeroing velocity first makes the bounce independent of the incoming speed and angle.
             rb.velocity = Vector2.zero;
-            float dis = p.x - dir.x;
+            float dis = p.x - point.x;
             // Struck 0.5 units left of centre gives force (-100, 450); dead centre gives straight
             // up.
-            if (dir.x < p.x)
+            if (point.x < p.x)
             {
                 rb.AddForce(new Vector2(-Mathf.Abs(dis * 200), 450));
             }
